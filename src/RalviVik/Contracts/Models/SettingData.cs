@@ -1,0 +1,9 @@
+namespace RalviVik.Contracts.Models
+{
+    public class SettingData
+    {
+        public SettingData() { }
+        public string SettingID { get; set; }
+        public string Value { get; set; }
+    }
+}
