@@ -11,6 +11,38 @@ namespace RalviVik.Contracts.Models.ExternalAPIs
         public double precipProbability { get; set; }
     }
 
+    /// <summary>
+    /// An hourly data point.
+    /// </summary>
+    public class Datum2
+    {
+        public double time { get; set; }
+        public string summary { get; set; }
+        public string icon { get; set; }
+        public double precipIntensity { get; set; }
+        public double precipProbability { get; set; }
+        public double temperature { get; set; }
+        public double apparentTemperature { get; set; }
+        public double humidity { get; set; }
+        public double windSpeed { get; set; }
+    }
+
+    /// <summary>
+    /// A daily data point.
+    /// </summary>
+    public class Datum3
+    {
+        public double time { get; set; }
+        public string summary { get; set; }
+        public string icon { get; set; }
+        public double sunriseTime { get; set; }
+        public double sunsetTime { get; set; }
+        public double precipIntensity { get; set; }
+        public double precipProbability { get; set; }
+        public double temperatureMin { get; set; }
+        public double temperatureMax { get; set; }
+    }
+
     public class Minutely
     {
         public string summary { get; set; }

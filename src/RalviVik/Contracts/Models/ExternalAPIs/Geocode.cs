@@ -2,6 +2,13 @@ using System.Collections.Generic;
 
 namespace RalviVik.Contracts.Models.ExternalAPIs
 {
+    public class Copyright
+    {
+        public string text { get; set; }
+        public string imageUrl { get; set; }
+        public string imageAltText { get; set; }
+    }
+
     public class Info
     {
         public int statuscode { get; set; }
@@ -32,10 +39,38 @@ namespace RalviVik.Contracts.Models.ExternalAPIs
         public double lng { get; set; }
     }
 
+    public class Location
+    {
+        public string street { get; set; }
+        /// <summary>
+        /// City.
+        /// </summary>
+        public string adminArea5 { get; set; }
+        /// <summary>
+        /// State.
+        /// </summary>
+        public string adminArea3 { get; set; }
+        /// <summary>
+        /// Country.
+        /// </summary>
+        public string adminArea1 { get; set; }
+        public string postalCode { get; set; }
+        public string geocodeQuality { get; set; }
+        public LatLng latLng { get; set; }
+        public DisplayLatLng displayLatLng { get; set; }
+    }
+
     public class Result
     {
         public ProvidedLocation providedLocation { get; set; }
         public List<Location> locations { get; set; }
+    }
+
+    public class Options
+    {
+        public int maxResults { get; set; }
+        public bool thumbMaps { get; set; }
+        public bool ignoreLatLngInput { get; set; }
     }
 
     public class GeocodingResponse
